@@ -1,0 +1,50 @@
+using UnityEngine;
+using admob;
+
+public class AdManager : MonoBehaviour
+{
+    public string banner;
+    public string splash;
+
+    public static AdManager Instance { get; set; }
+    // Start is called before the first frame update
+    void Start()
+    {
+        // Instance is assigned only here in Start, so scripts reading it from their own Start rely
+        // on this Start running first.
+        Instance = this;
+        DontDestroyOnLoad(gameObject);
+        banner= "YOUR_BANNER_AD_UNIT_ID";
+        splash = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+
+        Admob.Instance().initAdmob(banner, splash);
+        Admob.Instance().loadInterstitial();
+    }
+
+    public void Update()
+    {
+        banner = "YOUR_BANNER_AD_UNIT_ID";
+        splash = "YOUR_INTERSTITIAL_AD_UNIT_ID";
+        // Runs every frame, re-initialising and requesting a new interstitial until one is ready.
+        if (!Admob.Instance().isInterstitialReady())
+        {
+            Admob.Instance().initAdmob(banner, splash);
+            Admob.Instance().loadInterstitial();
+        }
+    }   
+
+    public void ShowBanner()
+    {
+        Admob.Instance().showBannerRelative(AdSize.Banner, AdPosition.BOTTOM_CENTER, 5,"defaultBanner");
+    }
+    public void ShowVideo()
+    {
+        // Does nothing when no interstitial has loaded yet.
+        if (Admob.Instance().isInterstitialReady())
+        {
+            Admob.Instance().showInterstitial();
+        }
+    }
+  
+
+}
