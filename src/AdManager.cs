@@ -7,11 +7,9 @@ public class AdManager : MonoBehaviour
     public string splash;
 
     public static AdManager Instance { get; set; }
-    // Start is called before the first frame update
-    void Start()
+    // Awake is called before any Start, so Instance is set before other scripts read it
+    void Awake()
     {
-        // Instance is assigned only here in Start, so scripts reading it from their own Start rely
-        // on this Start running first.
         Instance = this;
         DontDestroyOnLoad(gameObject);
         banner= "YOUR_BANNER_AD_UNIT_ID";

@@ -4,7 +4,6 @@ public class BannerDisplayer : MonoBehaviour
 {
     void Start()
     {
-        // Requires AdManager.Instance, which is assigned only in AdManager.Start.
         AdManager.Instance.ShowBanner();
     }
 }

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class FinderEnemy : MonoBehaviour
+{
+    public static bool oneRemainded;
+}
