@@ -10,7 +10,8 @@ var box = new GameObject("Box");
 var rb = box.AddComponent<Bouncing>().rb = new Rigidbody2D();
 box.AddComponent<Destroyer>().lifetime = 0.5f;
 var panel = new GameObject("Panel").AddComponent<DeathPanel>();
-new GameObject("AdManager").AddComponent<AdManager>();
+var ads = new GameObject("AdManager").AddComponent<AdManager>();
+(ads.banner, ads.splash) = ("YOUR_BANNER_AD_UNIT_ID", "YOUR_INTERSTITIAL_AD_UNIT_ID");
 
 GameObject.Broadcast("Awake");
 GameObject.Broadcast("Start");

@@ -12,8 +12,6 @@ public class AdManager : MonoBehaviour
     {
         Instance = this;
         DontDestroyOnLoad(gameObject);
-        banner= "YOUR_BANNER_AD_UNIT_ID";
-        splash = "YOUR_INTERSTITIAL_AD_UNIT_ID";
 
         Admob.Instance().initAdmob(banner, splash);
         Admob.Instance().loadInterstitial();
@@ -21,8 +19,6 @@ public class AdManager : MonoBehaviour
 
     public void Update()
     {
-        banner = "YOUR_BANNER_AD_UNIT_ID";
-        splash = "YOUR_INTERSTITIAL_AD_UNIT_ID";
         // Runs every frame, re-initialising and requesting a new interstitial until one is ready.
         if (!Admob.Instance().isInterstitialReady())
         {

@@ -5,10 +5,7 @@ namespace admob;
 
 public enum AdSize { Banner }
 
-public static class AdPosition
-{
-    public const int BOTTOM_CENTER = 0;
-}
+public enum AdPosition { BOTTOM_CENTER }
 
 public class Admob
 {
@@ -21,5 +18,5 @@ public class Admob
     public void loadInterstitial() => interstitialReady = true;
     public bool isInterstitialReady() => interstitialReady;
     public void showInterstitial() { Console.WriteLine("interstitial " + interstitialId); interstitialReady = false; }
-    public void showBannerRelative(AdSize size, int position, int marginY, string name) => Console.WriteLine("banner " + bannerId);
+    public void showBannerRelative(AdSize size, AdPosition position, int marginY, string name) => Console.WriteLine("banner " + bannerId);
 }

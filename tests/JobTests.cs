@@ -1,4 +1,3 @@
-// One class: the scripts share static state.
 using System;
 using System.IO;
 using UnityEngine;
@@ -13,11 +12,17 @@ public class JobTests
         var output = new StringWriter();
         Console.SetOut(output);
         typeof(AdManager).Assembly.EntryPoint.Invoke(null, new object[1]);
+        var ads = AdManager.Instance;
+        ads.splash = "s";
+        ads.Update();
+        GameObject.Broadcast("Awake");
+        ads.ShowVideo();
         Assert.Equal(@"banner YOUR_BANNER_AD_UNIT_ID
 box <-50, 0, 0>, in scene False
 interstitial YOUR_INTERSTITIAL_AD_UNIT_ID
 panel shown True, oneRemainded False
 scene Game, time scale 1, kept 1
+interstitial s
 ", output.ToString());
     }
 
